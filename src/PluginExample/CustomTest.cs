@@ -30,7 +30,7 @@ namespace PluginExample
 			for (int i = 1; i < 6; i++)
 			{
 				this.ChangeProgressPercent(100 - 100 / i);
-				this.AddLog("my message " + i.ToString());
+				this.AddLog("my message " + i);
 				System.Threading.Thread.Sleep(100);
 			}
 
@@ -40,7 +40,7 @@ namespace PluginExample
 					new TestParamsResult("Param1")
 						{
 							TestStatus = lastStatus,
-							Value = "Minute: " + result.StartDate.Minute.ToString()
+							Value = "Minute: " + result.StartDate.Minute
 						},
 				};
 
