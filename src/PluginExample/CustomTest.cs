@@ -25,7 +25,6 @@ namespace PluginExample
 		public override TestResult DoSlave(TestArgument arg)
 		{
 			TestResult result = new TestResult { StartDate = DateTime.Now };
-			TestStatusEnum lastStatus;
 
 			for (int i = 1; i < 6; i++)
 			{
@@ -34,7 +33,7 @@ namespace PluginExample
 				System.Threading.Thread.Sleep(100);
 			}
 
-			lastStatus = result.StartDate.Minute % 2 == 0 ? TestStatusEnum.Ok : TestStatusEnum.Error;
+			TestStatusEnum lastStatus = result.StartDate.Minute % 2 == 0 ? TestStatusEnum.Ok : TestStatusEnum.Error;
 			result.ParamsResult = new List<TestParamsResult>
 				{
 					new TestParamsResult("Param1")
